@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using SideLoader_ExtendedEffects;
 using System.Runtime.CompilerServices;
 using UnityEngine;
@@ -8,6 +9,8 @@ namespace MibeMex
     [BepInPlugin(MyPluginInfo.PLUGIN_GUID, MyPluginInfo.PLUGIN_NAME, MyPluginInfo.PLUGIN_VERSION)]
     public partial class ZenteVia : BaseUnityPlugin
     {
+        internal static ManualLogSource Log;
+
         /// <summary>
         /// Unity calls Awake once when the plugin loads, so every override below is registered
         /// before any character's skill tree is built.
