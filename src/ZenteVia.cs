@@ -17,7 +17,7 @@ namespace MibeMex
         /// </summary>
         internal void Awake()
         {
-            Log = base.Logger;
+            Log = Logger;
 
             // The first argument is the game's identifier for an existing class tree and the
             // second is the custom tree that replaces it. Both must match exactly, and each of the
